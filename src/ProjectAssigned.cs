@@ -1,0 +1,6 @@
+namespace Screenshot_Monitor.Helpers
+{
+    public class ProjectAssigned
+    {
+    }
+}
